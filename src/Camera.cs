@@ -1,0 +1,12 @@
+using Microsoft.Xna.Framework;
+
+namespace PolarEscape
+{
+    class Camera1
+    {
+        public Camera1()
+        {
+
+        }
+    }
+}

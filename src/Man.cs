@@ -1,0 +1,29 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace PolarEscape
+{
+    class mans : Actor
+
+    {
+        public float ALeft = 100;
+        public float ARight = 100;
+        public float AUp = 100;
+        public float ADown = 100;
+        public float tat;
+        public float move1;
+        public mans()
+        {
+            
+        }
+        public override void Update(GameTime t)
+        {
+        }
+
+        public override void Draw(GameTime t, SpriteBatch batch)
+        {
+            base.Draw(t, batch);
+            
+        }
+        }
+    }

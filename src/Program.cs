@@ -1,0 +1,11 @@
+namespace PolarEscape
+{
+    static class Program
+    {
+        static void Main(string[] args)
+        {
+            using (var game = new Game1())
+                game.Run();
+        }
+    }
+}
