@@ -2,13 +2,13 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 namespace PolarEscape
 {
-    class Man2 : Actor
+    class Man : Actor
     {
         public float ALeft = 100;
         public float ARight = 100;
         public float AUp = 100;
         public float ADown = 100;
-        public Man2()
+        public Man()
         {
 
         }

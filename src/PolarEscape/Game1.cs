@@ -28,6 +28,8 @@ namespace PolarEscape
                 10000f);
 
             // attribute video content
+            Microsoft.Xna.Framework.Content.ContentTypeReaderManager.AddTypeCreator(
+                "Microsoft.Xna.Framework.Content.VideoReader", () => new Microsoft.Xna.Framework.Content.VideoReader());
             video = Content.Load<Microsoft.Xna.Framework.Media.Video>("Video\\drums");
             Video1 = Content.Load<Microsoft.Xna.Framework.Media.Video>("Video\\Runner");
             Video2 = Content.Load<Microsoft.Xna.Framework.Media.Video>("Video\\polarStare");

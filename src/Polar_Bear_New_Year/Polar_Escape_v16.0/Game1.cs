@@ -23,7 +23,7 @@ namespace PolarEscape
         protected override void Draw(GameTime gameTime)
         {
             GraphicsDevice.Viewport = defaultViewport;
-            spriteBatch.Begin(SpriteBlendMode.AlphaBlend);
+            spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.AlphaBlend);
 
             if (paused == 1)
             {
