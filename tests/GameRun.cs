@@ -16,23 +16,28 @@ namespace PolarEscape.Tests
         protected Game1 game;
         readonly List<VirtualGamePad> pads = new List<VirtualGamePad>();
         readonly List<Tuple<VirtualGamePad, int>> held = new List<Tuple<VirtualGamePad, int>>();
+        Exception failure;
 
         protected void Play(Func<IEnumerable<int>> script)
         {
             using (game = new Game1())
             {
                 game.IsFixedTimeStep = false;
+                game.InactiveSleepTime = TimeSpan.Zero;
                 game.Components.Add(new Script(this, script));
-                try
-                {
-                    game.Run();
-                }
-                finally
-                {
-                    foreach (VirtualGamePad pad in pads)
-                        pad.Dispose();
-                }
+                game.Run();
+                foreach (VirtualGamePad pad in pads)
+                    pad.Dispose();
+                // MonoGame can't open OpenAL again once a game has shut it: keep it open
+                // for the next Game1 in this process (it takes it up as it is)
+                FieldInfo sound = typeof(Microsoft.Xna.Framework.Audio.SoundEffect).GetField("_systemState", BindingFlags.NonPublic | BindingFlags.Static);
+                sound.SetValue(null, Enum.ToObject(sound.FieldType, 0));
             }
+            // MonoGame leaves the disposed game's GL context for the next game's loop to delete,
+            // and Mesa crashes deleting it once its window is gone: leave it undeleted
+            ((System.Collections.IList)typeof(Microsoft.Xna.Framework.Graphics.GraphicsDevice).GetField("_disposeContexts", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
+            if (failure != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
         }
 
         protected VirtualGamePad Plug()
@@ -42,12 +47,26 @@ namespace PolarEscape.Tests
             return pad;
         }
 
-        // one press the game sees in exactly one frame; waits until that frame is over
+        // one press that the game sees in exactly one frame; the script goes on right after it
         protected int Tap(VirtualGamePad pad, int button)
         {
             pad.Press(button);
             held.Add(Tuple.Create(pad, button));
-            return 3;
+            return 2;
+        }
+
+        // pad one claimed, one player at Normal, through the intro to zone 1 with its red bar running
+        protected IEnumerable<int> ToZoneOne(VirtualGamePad pad)
+        {
+            yield return Tap(pad, VirtualGamePad.A);
+            yield return Tap(pad, VirtualGamePad.A);
+            yield return Tap(pad, VirtualGamePad.A);
+            yield return 1;
+            yield return Tap(pad, VirtualGamePad.A);
+            yield return Tap(pad, VirtualGamePad.A);
+            Assert.Equal(1, Get<int>("level"));
+            foreach (int f in Until(() => Get<int>("leveltimer") > 125, 300, "the zone banner"))
+                yield return f;
         }
 
         // the stick held over one frame, then back to the middle
@@ -56,7 +75,7 @@ namespace PolarEscape.Tests
             pad.Stick(axis, value);
             yield return 1;
             pad.Stick(axis, 0);
-            yield return 2;
+            yield return 1;
         }
 
         protected T Get<T>(string field)
@@ -117,12 +136,22 @@ namespace PolarEscape.Tests
                 run.held.Clear();
                 if (--wait > 0)
                     return;
-                if (steps == null)
-                    steps = make().GetEnumerator();
-                if (!steps.MoveNext())
-                    Game.Exit();
-                else
-                    wait = steps.Current;
+                try
+                {
+                    if (steps == null)
+                        steps = make().GetEnumerator();
+                    if (steps.MoveNext())
+                    {
+                        wait = steps.Current;
+                        return;
+                    }
+                }
+                catch (Exception e)
+                {
+                    run.failure = e;
+                }
+                // the game ends cleanly also when an assertion failed
+                Game.Exit();
             }
         }
     }
