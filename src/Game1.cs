@@ -920,7 +920,7 @@ namespace PolarEscape
                     m_burned1.position.Y = m_frogger.position.Y;
                   
                     deathtimer++;
-                    if (deathtimer == 1 && start!=3)
+                    if (deathtimer == 1 && start==3)
                     {
                         deathchoose = 2;
                     }
@@ -952,7 +952,7 @@ namespace PolarEscape
 
                     deathtimer2++;
 
-                    if (deathtimer2 == 1 && start!=3)
+                    if (deathtimer2 == 1 && start==3)
                     {
                         deathchoose = 2;
                     }
@@ -1211,7 +1211,7 @@ namespace PolarEscape
                         timer1 = 0;
                     }
 
-                    restart = 6;
+                    restart = 7;
                     level2 = 3;
                     chooser = (float)rand.NextDouble() * 5 + 1;
                     leveltimer = 0;

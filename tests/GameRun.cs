@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -96,6 +97,20 @@ namespace PolarEscape.Tests
         internal GameObject Page(string field)
         {
             return Get<GameObject>(field);
+        }
+
+        // whether one of the game's sounds is playing now, fired and forgotten or as an instance
+        protected bool Playing(string sound)
+        {
+            object effect = Get<object>(sound);
+            if (effect is SoundEffectInstance instance)
+                return instance.State == SoundState.Playing;
+            Type pool = typeof(SoundEffect).Assembly.GetType("Microsoft.Xna.Framework.Audio.SoundEffectInstancePool");
+            FieldInfo of = typeof(SoundEffectInstance).GetField("_effect", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (SoundEffectInstance i in (List<SoundEffectInstance>)pool.GetField("_playingInstances", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
+                if (of.GetValue(i) == effect && i.State == SoundState.Playing)
+                    return true;
+            return false;
         }
 
         static FieldInfo Field(string name)
