@@ -18,8 +18,7 @@ namespace PolarEscape.Tests
             Set("writing", 1);
             Set("need", 9);
             Set("fish", 8);
-            foreach (string sled in new[] { "m_redcar", "m_redcar1", "m_redcar2" })
-                Actor(sled).position = new Vector2(1150, 636);
+            ClearFirstLane();
             Actor("m_life1").position = new Vector2(500, 636);
             yield return Tap(pad, Y);
             foreach (int f in Victory()) yield return f;

@@ -66,8 +66,21 @@ namespace PolarEscape.Tests
             yield return Tap(pad, VirtualGamePad.A);
             yield return Tap(pad, VirtualGamePad.A);
             Assert.Equal(1, Get<int>("level"));
-            foreach (int f in Until(() => Get<int>("leveltimer") > 125, 300, "the zone banner"))
+            foreach (int f in PastBanner())
                 yield return f;
+        }
+
+        // until the "Zone: N" banner is gone and the bears may move
+        protected IEnumerable<int> PastBanner()
+        {
+            return Until(() => Get<int>("leveltimer") > 125, 300, "the zone banner");
+        }
+
+        // the sleds of the lane at 636 sent to the far right, well away from the bears
+        protected void ClearFirstLane()
+        {
+            foreach (string sled in new[] { "m_redcar", "m_redcar1", "m_redcar2" })
+                Actor(sled).position = new Vector2(1150, 636);
         }
 
         // the stick held over one frame, then back to the middle

@@ -157,7 +157,7 @@ namespace PolarEscape.Tests
             yield return Tap(pad, A);
             Assert.Equal(1, Get<int>("level"));
             Assert.Equal(3, Get<int>("bears"));
-            foreach (int f in Until(() => Get<int>("leveltimer") > 125, 300, "the zone banner")) yield return f;
+            foreach (int f in PastBanner()) yield return f;
             yield return 10;
             Assert.True(Actor("m_redbar").position.X < 512);
         }

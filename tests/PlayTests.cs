@@ -8,13 +8,6 @@ namespace PolarEscape.Tests
     {
         const int A = VirtualGamePad.A, B = VirtualGamePad.B, X = VirtualGamePad.X, Y = VirtualGamePad.Y;
 
-        // sleds of the lane at 636 sent to the far right, well away from the bears
-        void ClearFirstLane()
-        {
-            foreach (string sled in new[] { "m_redcar", "m_redcar1", "m_redcar2" })
-                Actor(sled).position = new Vector2(1150, 636);
-        }
-
         // J7: one press one step, turning the bear; a sled kills it and it comes back after 50 frames;
         // walking off the screen's edge kills it too
         [Fact]
@@ -178,7 +171,7 @@ namespace PolarEscape.Tests
 
             yield return Tap(pad, A);
             yield return Tap(pad, A);
-            foreach (int f in Until(() => Get<int>("leveltimer") > 125, 300, "the zone banner")) yield return f;
+            foreach (int f in PastBanner()) yield return f;
             Set("restart", 2);
             Set("total", 4f);
             Actor("m_redbar").position.X = -511.9f;
@@ -215,7 +208,7 @@ namespace PolarEscape.Tests
             yield return Tap(one, A);
             yield return Tap(one, A);
             Assert.Equal(1, Get<int>("level2"));
-            foreach (int f in Until(() => Get<int>("leveltimer") > 125, 300, "the zone banner")) yield return f;
+            foreach (int f in PastBanner()) yield return f;
 
             Actor bear = Actor("m_frog2");
             ClearFirstLane();
@@ -242,7 +235,7 @@ namespace PolarEscape.Tests
             Set("score", Get<int>("bears"));
             yield return 1;
             Assert.Equal(3, Get<int>("level2"));
-            foreach (int f in Until(() => Get<int>("leveltimer") > 125, 300, "the zone banner")) yield return f;
+            foreach (int f in PastBanner()) yield return f;
             Actor("m_redbar").position.X = -511.9f;
             yield return 5;
             yield return Tap(one, A);
