@@ -76,6 +76,23 @@ namespace PolarEscape.Tests
             return Until(() => Get<int>("leveltimer") > 125, 300, "the zone banner");
         }
 
+        // the red bar set just short of its end; the death page shows within the frames waited
+        protected int RunOutOfTime()
+        {
+            Actor("m_redbar").position.X = -511.9f;
+            return 5;
+        }
+
+        // Y held for one frame; the bear stands at 118 as the game takes that step, so it lands at 44, the top
+        internal IEnumerable<int> StepToTheTop(VirtualGamePad pad, Actor bear)
+        {
+            pad.Press(VirtualGamePad.Y);
+            yield return 1;
+            bear.position = new Vector2(bear.position.X, 118);
+            pad.Release(VirtualGamePad.Y);
+            yield return 1;
+        }
+
         // the sleds of the lane at 636 sent to the far right, well away from the bears
         protected void ClearFirstLane()
         {

@@ -104,11 +104,7 @@ namespace PolarEscape.Tests
             Set("total", 5f);
             for (int across = 2; across <= 3; across++)
             {
-                pad.Press(Y);
-                yield return 1;
-                Actor("m_frogger").position = new Vector2(512, 118); // the step seen now lands at 44
-                pad.Release(Y);
-                yield return 1;
+                foreach (int f in StepToTheTop(pad, Actor("m_frogger"))) yield return f;
                 Assert.Equal(new Vector2(512, 710), Actor("m_frogger").position);
                 if (across == 2)
                     Assert.Equal(2, Get<int>("score"));
@@ -159,8 +155,7 @@ namespace PolarEscape.Tests
             yield return 2;
             foreach (int f in ToZoneOne(pad)) yield return f;
             Set("total", 4f);
-            Actor("m_redbar").position.X = -511.9f;
-            yield return 5;
+            yield return RunOutOfTime();
             Assert.Equal(1, Get<int>("gameover"));
             Assert.Equal(1, Get<int>("A"));
             Assert.True(Playing("frozenFaithInstance"));
@@ -174,8 +169,7 @@ namespace PolarEscape.Tests
             foreach (int f in PastBanner()) yield return f;
             Set("restart", 2);
             Set("total", 4f);
-            Actor("m_redbar").position.X = -511.9f;
-            yield return 5;
+            yield return RunOutOfTime();
             yield return Tap(pad, A);
             Assert.Equal(3, Get<int>("series"));
             Assert.Equal(14f, Get<float>("total"));
@@ -222,11 +216,7 @@ namespace PolarEscape.Tests
             foreach (int f in Until(() => Get<int>("death2") == 0, 60, "bear two to come back")) yield return f;
             Assert.Equal(new Vector2(600, 710), bear.position);
 
-            two.Press(Y);
-            yield return 1;
-            bear.position = new Vector2(600, 118);
-            two.Release(Y);
-            yield return 1;
+            foreach (int f in StepToTheTop(two, bear)) yield return f;
             Assert.Equal(1, Get<int>("score"));
             Assert.Equal(new Vector2(600, 710), bear.position);
 
@@ -236,8 +226,7 @@ namespace PolarEscape.Tests
             yield return 1;
             Assert.Equal(3, Get<int>("level2"));
             foreach (int f in PastBanner()) yield return f;
-            Actor("m_redbar").position.X = -511.9f;
-            yield return 5;
+            yield return RunOutOfTime();
             yield return Tap(one, A);
             Assert.Equal(6, Get<int>("series"));
         }
