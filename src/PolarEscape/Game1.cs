@@ -77,6 +77,7 @@ namespace PolarEscape
             TrinityInstance.Volume = 0.90f;
 
             // set up sprite batch
+            spriteBatch.Dispose();
             spriteBatch = new Microsoft.Xna.Framework.Graphics.SpriteBatch(GraphicsDevice);
 
             // geometric shape reference
