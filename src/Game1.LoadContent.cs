@@ -118,7 +118,7 @@ namespace PolarEscape
                 m_burned1.sprite.Height / 2);
 
             // create and attribute the sprite of polarbear being controlled by player two
-            m_frog2 = new mans();
+            m_frog2 = new Man2();
             m_frog2.position = new Microsoft.Xna.Framework.Vector2(
                 346,
                 710);
@@ -135,7 +135,7 @@ namespace PolarEscape
                 m_frog2.sprite.Height / 2);
 
             // create and attribute the sprite of polarbear death of player two
-            m_burned2 = new mans();
+            m_burned2 = new Man2();
             m_burned2.position = new Microsoft.Xna.Framework.Vector2(
                 346,
                 710);

@@ -21,8 +21,8 @@ namespace PolarEscape
 
         Man m_frogger;
         Man m_burned1;
-        mans m_frog2;
-        mans m_burned2;
+        Man2 m_frog2;
+        Man2 m_burned2;
         chooser m_pick; 
         chooser2 m_pick2; 
         chooserD m_pick3;

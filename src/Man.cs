@@ -1,20 +1,16 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-
 namespace PolarEscape
 {
-    class mans : Actor
-
+    class Man : Actor
     {
         public float ALeft = 100;
         public float ARight = 100;
         public float AUp = 100;
         public float ADown = 100;
-        public float tat;
-        public float move1;
-        public mans()
+        public Man()
         {
-            
+
         }
         public override void Update(GameTime t)
         {
@@ -23,7 +19,7 @@ namespace PolarEscape
         public override void Draw(GameTime t, SpriteBatch batch)
         {
             base.Draw(t, batch);
-            
-        }
+
         }
     }
+}
