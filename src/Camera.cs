@@ -2,9 +2,9 @@ using Microsoft.Xna.Framework;
 
 namespace PolarEscape
 {
-    class Camera1
+    class Camera
     {
-        public Camera1()
+        public Camera()
         {
 
         }
