@@ -33,7 +33,7 @@ namespace PolarEscape.Tests
             foreach (int f in Until(() => Get<int>("noggin") == 2, 300, "the bear to walk in")) yield return f;
         }
 
-        // J10: the unpaid copy plays the "buy me" video after zone 6 and returns to the title menu
+        // the unpaid copy plays the "buy me" video after zone 6 and returns to the title menu
         [Fact]
         public void TrialEndsAfterZoneSix()
         {
@@ -55,7 +55,7 @@ namespace PolarEscape.Tests
             Assert.Equal(new Vector2(275, 475), Actor("m_pick").position);
         }
 
-        // J11: a paid copy goes on after zone 6 with Video1, plays Video2 after zone 12 and Video3
+        // a paid copy goes on after zone 6 with Video1, plays Video2 after zone 12 and Video3
         // after zone 15, then the ranking, thank-you and credit pages lead back to the title
         [Fact]
         public void PaidCopyPlaysTheWholeCampaign()

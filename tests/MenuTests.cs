@@ -10,7 +10,7 @@ namespace PolarEscape.Tests
         const int A = VirtualGamePad.A, B = VirtualGamePad.B, Start = VirtualGamePad.Start;
         const int X = VirtualGamePad.LeftStickX, Y = VirtualGamePad.LeftStickY;
 
-        // J2: RB widens the drawn area a pixel a frame up to 1100, LB narrows it back to 1024
+        // RB widens the drawn area a pixel a frame up to 1100, LB narrows it back to 1024
         [Fact]
         public void ShouldersResizeTheScreen()
         {
@@ -38,7 +38,7 @@ namespace PolarEscape.Tests
             Assert.Equal(10, Get<int>("start"));
         }
 
-        // J3: A on the second pad makes it player one; the first pad's A then does nothing
+        // A on the second pad makes it player one; the first pad's A then does nothing
         [Fact]
         public void SecondPadClaimsTheGame()
         {
@@ -60,8 +60,7 @@ namespace PolarEscape.Tests
             Assert.Equal(2, Get<int>("whichPlayer"));
         }
 
-        // J4: the stick moves the ball between one player, team and how to play; A chooses
-        // (how to play: J5)
+        // the stick moves the ball between one player, team and how to play; A chooses
         [Fact]
         public void TitleMenuChoosesTheMode()
         {
@@ -92,7 +91,7 @@ namespace PolarEscape.Tests
             Assert.Equal(1, Get<int>("paused")); // until a second pad's A joins player two
         }
 
-        // J5: A turns the four how-to pages, then returns to the title menu
+        // A turns the four how-to pages, then returns to the title menu
         [Fact]
         public void HowToPlayPagesReturnToTheTitle()
         {
@@ -116,7 +115,7 @@ namespace PolarEscape.Tests
             Assert.Equal(new Vector2(275, 475), Actor("m_pick").position);
         }
 
-        // J6: B backs out; the ball wraps between Normal and Difficulter; A plays the intro,
+        // B backs out; the ball wraps between Normal and Difficulter; A plays the intro,
         // then the instruction page, the zone map and zone 1 with its red bar running
         [Fact]
         public void DifficultyLeadsThroughTheIntroToZoneOne()
@@ -162,7 +161,7 @@ namespace PolarEscape.Tests
             Assert.True(Actor("m_redbar").position.X < 512);
         }
 
-        // J12: Start pauses; Resume goes on, Main Menu resets to the title, Exit Game ends the program
+        // Start pauses; Resume goes on, Main Menu resets to the title, Exit Game ends the program
         [Fact]
         public void PausePageResumesResetsAndExits()
         {
@@ -203,7 +202,7 @@ namespace PolarEscape.Tests
             Assert.Fail("Exit Game did not end the program");
         }
 
-        // J13: unplugging player one's pad pauses the game
+        // unplugging player one's pad pauses the game
         [Fact]
         public void LostPadPauses()
         {

@@ -8,7 +8,7 @@ namespace PolarEscape.Tests
     {
         const int A = VirtualGamePad.A, B = VirtualGamePad.B, X = VirtualGamePad.X, Y = VirtualGamePad.Y;
 
-        // J7: one press one step, turning the bear; a sled kills it and it comes back after 50 frames;
+        // one press one step, turning the bear; a sled kills it and it comes back after 50 frames;
         // walking off the screen's edge kills it too
         [Fact]
         public void BearStepsTurnsAndDiesUnderASled()
@@ -54,7 +54,7 @@ namespace PolarEscape.Tests
             Assert.Equal(2f, Get<float>("total"));
         }
 
-        // J7: water drowns a bear that is on no iceberg; an iceberg carries the bear standing on it
+        // water drowns a bear that is on no iceberg; an iceberg carries the bear standing on it
         [Fact]
         public void WaterDrownsOffAnIcebergAndAnIcebergCarries()
         {
@@ -87,7 +87,7 @@ namespace PolarEscape.Tests
             Assert.True(bear.position.X < 480);
         }
 
-        // J7: the top adds a Bear Across; the last one starts the next zone, and red bar left over
+        // the top adds a Bear Across; the last one starts the next zone, and red bar left over
         // takes three from Sacrificed
         [Fact]
         public void ReachingTheTopScoresAndEndsTheZone()
@@ -116,7 +116,7 @@ namespace PolarEscape.Tests
             Assert.True(Playing("scorewave") || Playing("scorewave2"));
         }
 
-        // J7: in a food zone a fish counts toward the need; the last one starts the next zone
+        // in a food zone a fish counts toward the need; the last one starts the next zone
         [Fact]
         public void FishFeedTheFoodZone()
         {
@@ -141,7 +141,7 @@ namespace PolarEscape.Tests
             Assert.True(Playing("drop") || Playing("drop2"));
         }
 
-        // J8: the red bar running out shows the death page; A restarts the series at its
+        // the red bar running out shows the death page; A restarts the series at its
         // instruction page, Sacrificed set to 0 (zone 1) or raised by 10 (zone 7)
         [Fact]
         public void TimeOutRestartsTheSeries()
@@ -175,7 +175,7 @@ namespace PolarEscape.Tests
             Assert.Equal(14f, Get<float>("total"));
         }
 
-        // J9: in team mode a second pad's A joins player two, whose bear moves, dies and scores;
+        // in team mode a second pad's A joins player two, whose bear moves, dies and scores;
         // a time out restarts the team's series
         [Fact]
         public void SecondPlayerJoinsAndPlays()
@@ -231,7 +231,7 @@ namespace PolarEscape.Tests
             Assert.Equal(6, Get<int>("series"));
         }
 
-        // J14: a zone starts a song chosen at random, the next follows when it ends; a death plays its sound
+        // a zone starts a song chosen at random, the next follows when it ends; a death plays its sound
         [Fact]
         public void SongsFollowOneAnother()
         {

@@ -8,7 +8,7 @@ namespace PolarEscape.Tests
 {
     public class StartTests : GameRun
     {
-        // J1: full screen 1024x768, every asset loaded, the screen-adjust page inside its frame
+        // full screen 1024x768, every asset loaded, the screen-adjust page inside its frame
         [Fact]
         public void StartsAtTheScreenAdjustPage()
         {
