@@ -32,19 +32,19 @@ namespace PolarEscape
 
                 m_pick2.Draw(gameTime, spriteBatch);
 
-                spriteBatch.DrawString(font, "Resume".ToString(),
+                spriteBatch.DrawString(font, "Resume",
                     scoreDrawPoint = new Vector2(scoreDrawPoint.X = 475f, scoreDrawPoint.Y = 250), Color.Black);
 
-                spriteBatch.DrawString(font, "Main Menu".ToString(),
+                spriteBatch.DrawString(font, "Main Menu",
                     scoreDrawPoint = new Vector2(scoreDrawPoint.X = 475f, scoreDrawPoint.Y = 350), Color.Black);
 
-                spriteBatch.DrawString(font, "Exit Game".ToString(),
+                spriteBatch.DrawString(font, "Exit Game",
                     scoreDrawPoint = new Vector2(scoreDrawPoint.X = 475f, scoreDrawPoint.Y = 450), Color.Black);
 
                 if (player2 == 0 && playersTwo == 1)
 
 
-                    spriteBatch.DrawString(cont, "Player two press A".ToString(),
+                    spriteBatch.DrawString(cont, "Player two press A",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 360f, scoreDrawPoint.Y = 550), Color.Pink);
 
             }
@@ -423,10 +423,10 @@ namespace PolarEscape
 
 
 
-                    spriteBatch.DrawString(font, "Normal".ToString(),
+                    spriteBatch.DrawString(font, "Normal",
                      scoreDrawPoint = new Vector2(scoreDrawPoint.X = 500f, scoreDrawPoint.Y = 275), Color.AliceBlue);
 
-                    spriteBatch.DrawString(font, "Difficulter".ToString(),
+                    spriteBatch.DrawString(font, "Difficulter",
                      scoreDrawPoint = new Vector2(scoreDrawPoint.X = 500f, scoreDrawPoint.Y = 475), Color.AliceBlue);
 
                     m_pick3.Draw(gameTime, spriteBatch);
@@ -448,13 +448,13 @@ namespace PolarEscape
 
 
                 if (m_pick.position.X == 275f && m_pick.position.Y == 475f)
-                    spriteBatch.DrawString(yont, "save the Polar Bears!".ToString(),
+                    spriteBatch.DrawString(yont, "save the Polar Bears!",
                      scoreDrawPoint = new Vector2(scoreDrawPoint.X = 80f, scoreDrawPoint.Y = 280), Color.Honeydew);
 
 
 
                 if (m_pick.position.X == 775f && m_pick.position.Y == 475f)
-                    spriteBatch.DrawString(yont, "Polar Bear TEAM!!".ToString(),
+                    spriteBatch.DrawString(yont, "Polar Bear TEAM!!",
                     scoreDrawPoint = new Vector2(scoreDrawPoint.X = 600f, scoreDrawPoint.Y = 280), Color.Honeydew);
 
 
@@ -538,13 +538,13 @@ namespace PolarEscape
                 {
 
 
-                    spriteBatch.DrawString(cont, "your polar bear position is...".ToString(),
+                    spriteBatch.DrawString(cont, "your polar bear position is...",
                     scoreDrawPoint = new Vector2(scoreDrawPoint.X = 250f, scoreDrawPoint.Y = 180), Color.Pink);
 
                     if (total < 1)
                     {
 
-                        spriteBatch.DrawString(tont, "Moses Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Moses Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 325f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
 
@@ -555,7 +555,7 @@ namespace PolarEscape
 
                     if (total >= 1 && total < 7)
                     {
-                        spriteBatch.DrawString(tont, "Warlock Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Warlock Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 310f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
 
@@ -564,7 +564,7 @@ namespace PolarEscape
 
                     if (total >= 7 && total < 15)
                     {
-                        spriteBatch.DrawString(tont, "Gladiator Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Gladiator Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 280f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
 
@@ -573,7 +573,7 @@ namespace PolarEscape
 
                     if (total >= 15 && total < 22)
                     {
-                        spriteBatch.DrawString(tont, "Philosopher Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Philosopher Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 245f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level15.Draw(spriteBatch);
@@ -581,7 +581,7 @@ namespace PolarEscape
 
                     if (total >= 22 && total < 30)
                     {
-                        spriteBatch.DrawString(tont, "Internal Affairs".ToString(),
+                        spriteBatch.DrawString(tont, "Internal Affairs",
 
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 280f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
@@ -591,7 +591,7 @@ namespace PolarEscape
 
                     if (total >= 30 && total < 37)
                     {
-                        spriteBatch.DrawString(tont, "Doctor Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Doctor Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 335f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level13.Draw(spriteBatch);
@@ -599,7 +599,7 @@ namespace PolarEscape
 
                     if (total >= 37 && total < 43)
                     {
-                        spriteBatch.DrawString(tont, "WeatherBear".ToString(),
+                        spriteBatch.DrawString(tont, "WeatherBear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 315f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level12.Draw(spriteBatch);
@@ -607,7 +607,7 @@ namespace PolarEscape
 
                     if (total >= 43 && total < 50)
                     {
-                        spriteBatch.DrawString(tont, "Blacksmith Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Blacksmith Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 285f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level11.Draw(spriteBatch);
@@ -615,7 +615,7 @@ namespace PolarEscape
 
                     if (total >= 50 && total < 57)
                     {
-                        spriteBatch.DrawString(tont, "Butcher Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Butcher Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 320f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level10.Draw(spriteBatch);
@@ -623,7 +623,7 @@ namespace PolarEscape
 
                     if (total >= 57 && total < 63)
                     {
-                        spriteBatch.DrawString(tont, "BarberShop Bear".ToString(),
+                        spriteBatch.DrawString(tont, "BarberShop Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 255f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level9.Draw(spriteBatch);
@@ -631,7 +631,7 @@ namespace PolarEscape
 
                     if (total >= 63 && total < 70)
                     {
-                        spriteBatch.DrawString(tont, "Life Coach Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Life Coach Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 265f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level8.Draw(spriteBatch);
@@ -639,7 +639,7 @@ namespace PolarEscape
 
                     if (total >= 70 && total < 82)
                     {
-                        spriteBatch.DrawString(tont, "Sailor Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Sailor Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 320f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level7.Draw(spriteBatch);
@@ -647,7 +647,7 @@ namespace PolarEscape
 
                     if (total >= 82 && total < 91)
                     {
-                        spriteBatch.DrawString(tont, "LifeGuard Bear".ToString(),
+                        spriteBatch.DrawString(tont, "LifeGuard Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 290f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level6.Draw(spriteBatch);
@@ -655,7 +655,7 @@ namespace PolarEscape
 
                     if (total >= 91 && total < 97)
                     {
-                        spriteBatch.DrawString(tont, "Janitor Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Janitor Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 340f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level5.Draw(spriteBatch);
@@ -663,7 +663,7 @@ namespace PolarEscape
 
                     if (total >= 97 && total < 105)
                     {
-                        spriteBatch.DrawString(tont, "Peasant Bear".ToString(),
+                        spriteBatch.DrawString(tont, "Peasant Bear",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 320f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level4.Draw(spriteBatch);
@@ -671,7 +671,7 @@ namespace PolarEscape
 
                     if (total >= 105 && total < 115)
                     {
-                        spriteBatch.DrawString(tont, "Polar Bear Cub".ToString(),
+                        spriteBatch.DrawString(tont, "Polar Bear Cub",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 265f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level3.Draw(spriteBatch);
@@ -679,7 +679,7 @@ namespace PolarEscape
 
                     if (total >= 115 && total < 125)
                     {
-                        spriteBatch.DrawString(tont, "Anonymous Liberal".ToString(),
+                        spriteBatch.DrawString(tont, "Anonymous Liberal",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 215f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level2.Draw(spriteBatch);
@@ -687,7 +687,7 @@ namespace PolarEscape
 
                     if (total >= 125)
                     {
-                        spriteBatch.DrawString(tont, "Anonymous Republican".ToString(),
+                        spriteBatch.DrawString(tont, "Anonymous Republican",
                         scoreDrawPoint = new Vector2(scoreDrawPoint.X = 170f, scoreDrawPoint.Y = 300), Color.Fuchsia);
 
                         m_level1.Draw(spriteBatch);
